@@ -1,4 +1,4 @@
-// Plays the engine's part: one Eyes, and a frame for each line of standard input.
+// Plays the engine's part: one Eyes, a frame for each line of standard input.
 using System;
 using System.Reflection;
 using UnityEngine;

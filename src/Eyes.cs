@@ -21,11 +21,11 @@ public class Eyes : MonoBehaviour {
 	
 	void OnGUI(){
 		if(Input.GetMouseButtonDown(1)){
-			// Press and release both restart the timer, so each slide starts from its own end.
-			startTime = Time.time;
+			// Press and release turn the slide back from where the lids stand.
+			startTime = Time.time - Mathf.Lerp(duration,0, (Time.time - startTime)/duration);
 		}
 		if(Input.GetMouseButtonUp(1)){
-			startTime = Time.time;
+			startTime = Time.time - Mathf.Lerp(duration,0, (Time.time - startTime)/duration);
 		}
 	
 		if(Input.GetMouseButton(1)){
